@@ -62,8 +62,7 @@ namespace Garmevio
      
       protected void Button1_Click(object sender, EventArgs e)
       {
-          string var = chengshi.SelectedValue;
-          Response.Write(HttpUtility.HtmlEncode(var));
+          Response.Write(HttpUtility.HtmlEncode(chengshi.SelectedValue));
       }
       protected void Button1_Click1(object sender, EventArgs e)
       {
