@@ -15,7 +15,7 @@
             <asp:Label ID="Label2" runat="server" Text="Text 2"></asp:Label>
             <asp:TextBox ID="TextBox2" runat="server"></asp:TextBox>
             <br />
-            <asp:CheckBox ID="CheckBox1" runat="server" AutoPostBack="True" OnCheckedChanged="CheckBox1_TextChanged" Text="Box 1" />
+            <asp:CheckBox ID="CheckBox1" runat="server" AutoPostBack="True" OnCheckedChanged="CheckBox1_CheckedChanged" Text="Box 1" />
             <asp:CheckBox ID="CheckBox2" runat="server" Text="Box 2" />
             <asp:CheckBoxList ID="CheckBoxList1" runat="server" AutoPostBack="True" OnSelectedIndexChanged="CheckBoxList1_SelectedIndexChanged">
                 <asp:ListItem Value="1">One</asp:ListItem>

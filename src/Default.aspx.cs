@@ -49,7 +49,7 @@ namespace Garmevio
         Response.Write(HttpUtility.HtmlEncode(TextBox1.Text));
         Response.Write(HttpUtility.HtmlEncode(TextBox2.Text));
     }
-      protected void CheckBox1_TextChanged(object sender, EventArgs e)
+      protected void CheckBox1_CheckedChanged(object sender, EventArgs e)
       {
           Response.Write(CheckBox1.Text);
           Response.Write(CheckBox2.Text);
